@@ -34,13 +34,13 @@ namespace Sellerix.Logger
         {
             if(!log.ShouldLog(LogLevel.Info))
                 return;
-            log.Writer.Log(list.Length > 0 ? string.Format(format, list) : format);
+            log.Writer.LogInfo(list.Length > 0 ? string.Format(format, list) : format);
         }
         public static void i(this ILog log, object list)
         {
             if(!log.ShouldLog(LogLevel.Info))
                 return;
-            log.Writer.Log(list.ToString());
+            log.Writer.LogInfo(list.ToString());
         }
 
         public static void w(this ILog log, string format, params object[] list)
