@@ -2,7 +2,7 @@ using System;
 using Sellerix.Logger;
 
 /// <summary>
-/// The caller's part: its own writer, one logger, and messages through Log and ILogExt.
+/// The caller's own writer: prints each message with its severity in front.
 /// </summary>
 class ConsoleWriter : ILogWriter {
 	private static void Write(string severity, string format, object[] list) {
