@@ -16,14 +16,16 @@ namespace Sellerix.Logger {
 		}
 
 		public void ByLevel(LogLevel level, string format, params object[] args) {
-			if (!ShouldLog(level)) return;
-			_logger.Writer.Log(level, format, args);
+			var logger = _logger;
+			if (!(logger?.Level.Contains(level) ?? false)) return;
+			logger.Writer.Log(level, format, args);
 		}
 
 		public void ByLevel(LogLevel level, object obj) {
-			if (!ShouldLog(level)) return;
+			var logger = _logger;
+			if (!(logger?.Level.Contains(level) ?? false)) return;
 			// A null obj throws here, but only after the level check passes.
-			_logger.Writer.Log(level, obj.ToString());
+			logger.Writer.Log(level, obj.ToString());
 		}
 	}
 }
