@@ -17,13 +17,13 @@ namespace Sellerix.Logger {
 
 		public void ByLevel(LogLevel level, string format, params object[] args) {
 			var logger = _logger;
-			if (!(logger?.Level.Contains(level) ?? false)) return;
+			if (logger == null || !logger.ShouldLog(level)) return;
 			logger.Writer.Log(level, format, args);
 		}
 
 		public void ByLevel(LogLevel level, object obj) {
 			var logger = _logger;
-			if (!(logger?.Level.Contains(level) ?? false)) return;
+			if (logger == null || !logger.ShouldLog(level)) return;
 			// A null obj throws here, but only after the level check passes.
 			logger.Writer.Log(level, obj.ToString());
 		}
